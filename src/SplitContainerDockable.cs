@@ -1,0 +1,299 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinDock;
+
+namespace InfragisticsDockableTestApplication
+{
+    /// <summary>
+    /// Two dockable, captioned panes in a single dock area that fills this control. Each pane hosts
+    /// a Panel that holds the caller's content control.
+    /// </summary>
+    public class SplitContainerDockable : UserControl
+    {
+
+        // Methods 
+        public SplitContainerDockable()
+        {
+            this.InitializeComponent();
+            // Panes cannot be closed by the user, so both captioned panes stay in the layout.
+            this.ultraDockManager.DefaultPaneSettings.AllowClose = Infragistics.Win.DefaultableBoolean.False;
+            this.dockableWindow = new Infragistics.Win.UltraWinDock.DockableWindow();
+            this.dockableWindow.SuspendLayout();
+            this.dockableWindow.Name = "dockableWindow";
+            this.dockableWindow.Owner = this.ultraDockManager;
+            this.dockableWindow.ResumeLayout(false);
+
+            _panel1 = new System.Windows.Forms.Panel();
+            _panel2 = new System.Windows.Forms.Panel();
+
+            AddControl(_panel1,"1","Panel 1");
+            AddControl(_panel2,"2","Panel 2");
+
+            // This replaces the TabGroup style from AddControl, so the panes start side by side
+            // rather than as tabs.
+            this.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.Panel1Control = null;
+            this.Panel2Control = null;
+
+        }
+
+        private void AddControl(System.Windows.Forms.Control control, string key, string description)
+        {
+
+            DockAreaPane dockAreaPane1;
+            // Only the first call creates the dock area. Later calls reuse it, so both panes share
+            // DockAreas[0], which Orientation and GetPane depend on.
+            if (this.ultraDockManager.DockAreas.Count == 0)
+            {
+
+
+                dockAreaPane1 = new Infragistics.Win.UltraWinDock.DockAreaPane(Infragistics.Win.UltraWinDock.DockedLocation.DockedLeft);
+                dockAreaPane1.ChildPaneStyle = Infragistics.Win.UltraWinDock.ChildPaneStyle.TabGroup;
+                this.ultraDockManager.DockAreas.AddRange(new Infragistics.Win.UltraWinDock.DockAreaPane[] {
+				dockAreaPane1});
+
+            }
+            else
+            {
+                dockAreaPane1 = this.ultraDockManager.DockAreas[0];
+            }
+            control.Dock = DockStyle.Fill;
+
+            var panel1 = new Infragistics.Win.UltraWinDock.DockableControlPane(key, description , control);
+            panel1.Control = control;
+            panel1.Text = description;
+
+            dockAreaPane1.Panes.Add(panel1);
+
+            this.ultraDockManager.DockAreas[0].SelectedTabIndex = this.ultraDockManager.DockAreas[0].Panes.Count;
+
+        }
+
+        public System.Windows.Forms.Orientation Orientation
+        {
+            get
+            {
+                // Anything other than VerticalSplit, including the TabGroup style set when the
+                // dock area is created, reads as Vertical.
+                if (this.ultraDockManager.DockAreas[0].DockAreaPane.ChildPaneStyle ==
+                    Infragistics.Win.UltraWinDock.ChildPaneStyle.VerticalSplit)
+                {
+                    return Orientation.Horizontal;
+                }
+                else
+                {
+                    return Orientation.Vertical;
+                }
+            }
+            set
+            {
+                Orientation l_orientation = value;
+				// Horizontal maps to VerticalSplit, which places the two panes side by side.
+				// Vertical maps to HorizontalSplit, which stacks them.
+				if (l_orientation == Orientation.Horizontal)
+				{
+                    this.ultraDockManager.DockAreas[0].DockAreaPane.ChildPaneStyle = Infragistics.Win.UltraWinDock.ChildPaneStyle.VerticalSplit;
+				}
+				else
+				{
+                    this.ultraDockManager.DockAreas[0].DockAreaPane.ChildPaneStyle = Infragistics.Win.UltraWinDock.ChildPaneStyle.HorizontalSplit;
+				}
+            }
+        }
+
+        private DockableControlPane GetPane(string key)
+        {
+            var dockAreaPane1 = ultraDockManager.DockAreas[0];
+            // The key must be one of those passed to AddControl ("1" or "2"). Otherwise the result
+            // is null and the caller's Text access throws.
+            var result = dockAreaPane1.Panes[key] as DockableControlPane;
+            return result;
+        }
+
+        // Properties 
+        public string Panel1Description
+        {
+            get
+            {
+                var panel = GetPane("1");
+                return panel.Text;
+            }
+            set
+            {
+                var panel = GetPane("1");
+                panel.Text = value;
+            }
+        }
+
+        public string Panel2Description
+        {
+            get
+            {
+                var panel = GetPane("2");
+                return panel.Text;
+            }
+            set
+            {
+                var panel = GetPane("2");
+                panel.Text = value;
+            }
+        }
+
+        public Control Panel1Control
+        {
+            get
+            {
+                return this._control1;
+            }
+            set
+            {
+                this._control1 = value;
+                var control1 = this._control1;
+                // Clear detaches the previous control without disposing it, so the caller still
+                // owns it. Passing null leaves the pane empty.
+                this._panel1.Controls.Clear();
+                if (control1 != null)
+                {
+                    control1.Dock = DockStyle.Fill;
+                    this._panel1.Controls.Add(control1);
+                }
+            }
+        }
+
+        public Control Panel2Control
+        {
+            get
+            {
+                return this._control2;
+            }
+            set
+            {
+                this._control2 = value;
+                var control2 = this._control2;
+                this._panel2.Controls.Clear();
+                if (control2 != null)
+                {
+                    control2.Dock = DockStyle.Fill;
+                    this._panel2.Controls.Add(control2);
+                }
+            }
+        }
+        /// <summary>
+        /// Clean up any resources being used. 
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            // The dock manager was created inside components, so it is disposed here as well.
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.ultraDockManager = new Infragistics.Win.UltraWinDock.UltraDockManager(this.components);
+            this._ChartControlContainerUnpinnedTabAreaLeft = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
+            this._ChartControlContainerUnpinnedTabAreaRight = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
+            this._ChartControlContainerUnpinnedTabAreaTop = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
+            this._ChartControlContainerUnpinnedTabAreaBottom = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
+            this._ChartControlContainerAutoHideControl = new Infragistics.Win.UltraWinDock.AutoHideControl();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraDockManager)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // ultraDockManager
+            // 
+            this.ultraDockManager.AnimationEnabled = false;
+            this.ultraDockManager.AutoHideDelay = 0;
+            this.ultraDockManager.HostControl = this;
+            this.ultraDockManager.LayoutStyle = Infragistics.Win.UltraWinDock.DockAreaLayoutStyle.FillContainer;
+            this.ultraDockManager.ShowCloseButton = false;
+            this.ultraDockManager.ShowMenuButton = Infragistics.Win.DefaultableBoolean.False;
+            this.ultraDockManager.WindowStyle = Infragistics.Win.UltraWinDock.WindowStyle.SlidingWindow;
+            // 
+            // _ChartControlContainerUnpinnedTabAreaLeft
+            // 
+            this._ChartControlContainerUnpinnedTabAreaLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this._ChartControlContainerUnpinnedTabAreaLeft.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._ChartControlContainerUnpinnedTabAreaLeft.Location = new System.Drawing.Point(0, 0);
+            this._ChartControlContainerUnpinnedTabAreaLeft.Name = "_ChartControlContainerUnpinnedTabAreaLeft";
+            this._ChartControlContainerUnpinnedTabAreaLeft.Owner = this.ultraDockManager;
+            this._ChartControlContainerUnpinnedTabAreaLeft.Size = new System.Drawing.Size(0, 150);
+            this._ChartControlContainerUnpinnedTabAreaLeft.TabIndex = 1;
+            // 
+            // _ChartControlContainerUnpinnedTabAreaRight
+            // 
+            this._ChartControlContainerUnpinnedTabAreaRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this._ChartControlContainerUnpinnedTabAreaRight.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._ChartControlContainerUnpinnedTabAreaRight.Location = new System.Drawing.Point(150, 0);
+            this._ChartControlContainerUnpinnedTabAreaRight.Name = "_ChartControlContainerUnpinnedTabAreaRight";
+            this._ChartControlContainerUnpinnedTabAreaRight.Owner = this.ultraDockManager;
+            this._ChartControlContainerUnpinnedTabAreaRight.Size = new System.Drawing.Size(0, 150);
+            this._ChartControlContainerUnpinnedTabAreaRight.TabIndex = 2;
+            // 
+            // _ChartControlContainerUnpinnedTabAreaTop
+            // 
+            this._ChartControlContainerUnpinnedTabAreaTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this._ChartControlContainerUnpinnedTabAreaTop.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._ChartControlContainerUnpinnedTabAreaTop.Location = new System.Drawing.Point(0, 0);
+            this._ChartControlContainerUnpinnedTabAreaTop.Name = "_ChartControlContainerUnpinnedTabAreaTop";
+            this._ChartControlContainerUnpinnedTabAreaTop.Owner = this.ultraDockManager;
+            this._ChartControlContainerUnpinnedTabAreaTop.Size = new System.Drawing.Size(150, 0);
+            this._ChartControlContainerUnpinnedTabAreaTop.TabIndex = 3;
+            // 
+            // _ChartControlContainerUnpinnedTabAreaBottom
+            // 
+            this._ChartControlContainerUnpinnedTabAreaBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this._ChartControlContainerUnpinnedTabAreaBottom.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._ChartControlContainerUnpinnedTabAreaBottom.Location = new System.Drawing.Point(0, 150);
+            this._ChartControlContainerUnpinnedTabAreaBottom.Name = "_ChartControlContainerUnpinnedTabAreaBottom";
+            this._ChartControlContainerUnpinnedTabAreaBottom.Owner = this.ultraDockManager;
+            this._ChartControlContainerUnpinnedTabAreaBottom.Size = new System.Drawing.Size(150, 0);
+            this._ChartControlContainerUnpinnedTabAreaBottom.TabIndex = 4;
+            // 
+            // _ChartControlContainerAutoHideControl
+            // 
+            this._ChartControlContainerAutoHideControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._ChartControlContainerAutoHideControl.Location = new System.Drawing.Point(21, 0);
+            this._ChartControlContainerAutoHideControl.Name = "_ChartControlContainerAutoHideControl";
+            this._ChartControlContainerAutoHideControl.Owner = this.ultraDockManager;
+            this._ChartControlContainerAutoHideControl.Size = new System.Drawing.Size(12, 219);
+            this._ChartControlContainerAutoHideControl.TabIndex = 5;
+            // 
+            // SplitContainerDockable
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this._ChartControlContainerAutoHideControl);
+            this.Controls.Add(this._ChartControlContainerUnpinnedTabAreaBottom);
+            this.Controls.Add(this._ChartControlContainerUnpinnedTabAreaTop);
+            this.Controls.Add(this._ChartControlContainerUnpinnedTabAreaRight);
+            this.Controls.Add(this._ChartControlContainerUnpinnedTabAreaLeft);
+            this.Name = "SplitContainerDockable";
+            ((System.ComponentModel.ISupportInitialize)(this.ultraDockManager)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        // Fields 
+        private DockableWindow dockableWindow;
+        private Panel _panel1;
+        private Panel _panel2;
+        private System.Windows.Forms.Control _control1;
+        private System.Windows.Forms.Control _control2;
+        private UltraDockManager ultraDockManager;
+
+        private AutoHideControl _ChartControlContainerAutoHideControl;
+        private UnpinnedTabArea _ChartControlContainerUnpinnedTabAreaTop;
+        private UnpinnedTabArea _ChartControlContainerUnpinnedTabAreaBottom;
+        private UnpinnedTabArea _ChartControlContainerUnpinnedTabAreaLeft;
+        private UnpinnedTabArea _ChartControlContainerUnpinnedTabAreaRight;
+        private IContainer components = null;
+
+    }
+}
