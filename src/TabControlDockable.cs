@@ -1,5 +1,4 @@
 using Infragistics.Win.UltraWinDock;
-using Infragistics.Win.UltraWinTabControl;
 
 using System.Collections.Generic;
 using System.Windows.Forms;
