@@ -148,7 +148,18 @@ namespace Infragistics.Win.UltraWinDock
         public Rectangle OriginalControlBounds { get; set; }
     }
 
-    public class DockablePanesCollection : Collection<DockablePaneBase>
+    public abstract class RangeCollection<T> : Collection<T>
+    {
+        public void AddRange(T[] items)
+        {
+            foreach (var item in items)
+            {
+                Add(item);
+            }
+        }
+    }
+
+    public class DockablePanesCollection : RangeCollection<DockablePaneBase>
     {
         private readonly DockAreaPane owner;
 
@@ -161,14 +172,6 @@ namespace Infragistics.Win.UltraWinDock
         public DockablePaneBase this[string key]
         {
             get { return this.FirstOrDefault(pane => pane.Key == key); }
-        }
-
-        public void AddRange(DockablePaneBase[] panes)
-        {
-            foreach (var pane in panes)
-            {
-                Add(pane);
-            }
         }
 
         protected override void InsertItem(int index, DockablePaneBase pane)
@@ -186,21 +189,13 @@ namespace Infragistics.Win.UltraWinDock
         }
     }
 
-    public class DockAreasCollection : Collection<DockAreaPane>
+    public class DockAreasCollection : RangeCollection<DockAreaPane>
     {
         private readonly UltraDockManager manager;
 
         internal DockAreasCollection(UltraDockManager manager)
         {
             this.manager = manager;
-        }
-
-        public void AddRange(DockAreaPane[] areas)
-        {
-            foreach (var area in areas)
-            {
-                Add(area);
-            }
         }
 
         protected override void InsertItem(int index, DockAreaPane area)

@@ -91,9 +91,10 @@ namespace Infragistics.Win.UltraWinDock
         /// </summary>
         internal void Register(Control control)
         {
-            if (control is UnpinnedTabArea)
+            var tabArea = control as UnpinnedTabArea;
+            if (tabArea != null)
             {
-                unpinnedTabAreas.Add((UnpinnedTabArea)control);
+                unpinnedTabAreas.Add(tabArea);
             }
             else if (control is AutoHideControl)
             {
@@ -128,7 +129,8 @@ namespace Infragistics.Win.UltraWinDock
                 return;
             }
             hostControl.SuspendLayout();
-            foreach (var pane in AllPanes)
+            var allPanes = AllPanes;
+            foreach (var pane in allPanes)
             {
                 pane.Window.ShowPane(pane);
             }
@@ -149,7 +151,7 @@ namespace Infragistics.Win.UltraWinDock
             foreach (var tabArea in unpinnedTabAreas)
             {
                 var vertical = tabArea.Dock == DockStyle.Left || tabArea.Dock == DockStyle.Right;
-                var panes = AllPanes.Where(pane =>
+                var panes = allPanes.Where(pane =>
                     !pane.Pinned && (DockStyle)pane.DockAreaPane.DockedLocation == tabArea.Dock).ToArray();
                 PaneTab.Arrange(tabArea, panes, vertical, flyout);
                 tabArea.Visible = panes.Length > 0;
