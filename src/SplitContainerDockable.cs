@@ -67,7 +67,7 @@ namespace InfragisticsDockableTestApplication
 
             dockAreaPane1.Panes.Add(panel1);
 
-            this.ultraDockManager.DockAreas[0].SelectedTabIndex = this.ultraDockManager.DockAreas[0].Panes.Count;
+            this.ultraDockManager.DockAreas[0].SelectedTabIndex = this.ultraDockManager.DockAreas[0].Panes.Count - 1;
 
         }
 
