@@ -89,10 +89,9 @@ namespace InfragisticsDockableTestApplication
             }
             set
             {
-                Orientation l_orientation = value;
 				// Horizontal maps to VerticalSplit, which places the two panes side by side.
 				// Vertical maps to HorizontalSplit, which stacks them.
-				if (l_orientation == Orientation.Horizontal)
+				if (value == Orientation.Horizontal)
 				{
                     this.ultraDockManager.DockAreas[0].DockAreaPane.ChildPaneStyle = Infragistics.Win.UltraWinDock.ChildPaneStyle.VerticalSplit;
 				}
@@ -108,8 +107,7 @@ namespace InfragisticsDockableTestApplication
             var dockAreaPane1 = ultraDockManager.DockAreas[0];
             // The key must be one of those passed to AddControl ("1" or "2"). Otherwise the result
             // is null and the caller's Text access throws.
-            var result = dockAreaPane1.Panes[key] as DockableControlPane;
-            return result;
+            return dockAreaPane1.Panes[key] as DockableControlPane;
         }
 
         // Properties 
@@ -117,13 +115,11 @@ namespace InfragisticsDockableTestApplication
         {
             get
             {
-                var panel = GetPane("1");
-                return panel.Text;
+                return GetPane("1").Text;
             }
             set
             {
-                var panel = GetPane("1");
-                panel.Text = value;
+                GetPane("1").Text = value;
             }
         }
 
@@ -131,13 +127,11 @@ namespace InfragisticsDockableTestApplication
         {
             get
             {
-                var panel = GetPane("2");
-                return panel.Text;
+                return GetPane("2").Text;
             }
             set
             {
-                var panel = GetPane("2");
-                panel.Text = value;
+                GetPane("2").Text = value;
             }
         }
 
@@ -150,14 +144,13 @@ namespace InfragisticsDockableTestApplication
             set
             {
                 this._control1 = value;
-                var control1 = this._control1;
                 // Clear detaches the previous control without disposing it, so the caller still
                 // owns it. Passing null leaves the pane empty.
                 this._panel1.Controls.Clear();
-                if (control1 != null)
+                if (value != null)
                 {
-                    control1.Dock = DockStyle.Fill;
-                    this._panel1.Controls.Add(control1);
+                    value.Dock = DockStyle.Fill;
+                    this._panel1.Controls.Add(value);
                 }
             }
         }
@@ -171,12 +164,11 @@ namespace InfragisticsDockableTestApplication
             set
             {
                 this._control2 = value;
-                var control2 = this._control2;
                 this._panel2.Controls.Clear();
-                if (control2 != null)
+                if (value != null)
                 {
-                    control2.Dock = DockStyle.Fill;
-                    this._panel2.Controls.Add(control2);
+                    value.Dock = DockStyle.Fill;
+                    this._panel2.Controls.Add(value);
                 }
             }
         }
