@@ -42,30 +42,30 @@ namespace InfragisticsDockableTestApplication
         private void AddControl(System.Windows.Forms.Control control, string key, string description)
         {
 
-            DockAreaPane dockAreaPane1;
+            DockAreaPane dockAreaPane;
             // Only the first call creates the dock area. Later calls reuse it, so both panes share
             // DockAreas[0], which Orientation and GetPane depend on.
             if (this.ultraDockManager.DockAreas.Count == 0)
             {
 
 
-                dockAreaPane1 = new Infragistics.Win.UltraWinDock.DockAreaPane(Infragistics.Win.UltraWinDock.DockedLocation.DockedLeft);
-                dockAreaPane1.ChildPaneStyle = Infragistics.Win.UltraWinDock.ChildPaneStyle.TabGroup;
+                dockAreaPane = new Infragistics.Win.UltraWinDock.DockAreaPane(Infragistics.Win.UltraWinDock.DockedLocation.DockedLeft);
+                dockAreaPane.ChildPaneStyle = Infragistics.Win.UltraWinDock.ChildPaneStyle.TabGroup;
                 this.ultraDockManager.DockAreas.AddRange(new Infragistics.Win.UltraWinDock.DockAreaPane[] {
-				dockAreaPane1});
+				dockAreaPane});
 
             }
             else
             {
-                dockAreaPane1 = this.ultraDockManager.DockAreas[0];
+                dockAreaPane = this.ultraDockManager.DockAreas[0];
             }
             control.Dock = DockStyle.Fill;
 
-            var panel1 = new Infragistics.Win.UltraWinDock.DockableControlPane(key, description , control);
-            panel1.Control = control;
-            panel1.Text = description;
+            var pane = new Infragistics.Win.UltraWinDock.DockableControlPane(key, description , control);
+            pane.Control = control;
+            pane.Text = description;
 
-            dockAreaPane1.Panes.Add(panel1);
+            dockAreaPane.Panes.Add(pane);
 
             this.ultraDockManager.DockAreas[0].SelectedTabIndex = this.ultraDockManager.DockAreas[0].Panes.Count - 1;
 
@@ -104,10 +104,10 @@ namespace InfragisticsDockableTestApplication
 
         private DockableControlPane GetPane(string key)
         {
-            var dockAreaPane1 = ultraDockManager.DockAreas[0];
+            var dockAreaPane = ultraDockManager.DockAreas[0];
             // The key must be one of those passed to AddControl ("1" or "2"). Otherwise the result
             // is null and the caller's Text access throws.
-            return dockAreaPane1.Panes[key] as DockableControlPane;
+            return dockAreaPane.Panes[key] as DockableControlPane;
         }
 
         // Properties 
