@@ -190,11 +190,11 @@ namespace InfragisticsDockableTestApplication
         {
             this.components = new System.ComponentModel.Container();
             this.ultraDockManager = new Infragistics.Win.UltraWinDock.UltraDockManager(this.components);
-            this._ChartControlContainerUnpinnedTabAreaLeft = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
-            this._ChartControlContainerUnpinnedTabAreaRight = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
-            this._ChartControlContainerUnpinnedTabAreaTop = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
-            this._ChartControlContainerUnpinnedTabAreaBottom = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
-            this._ChartControlContainerAutoHideControl = new Infragistics.Win.UltraWinDock.AutoHideControl();
+            this._SplitContainerDockableUnpinnedTabAreaLeft = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
+            this._SplitContainerDockableUnpinnedTabAreaRight = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
+            this._SplitContainerDockableUnpinnedTabAreaTop = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
+            this._SplitContainerDockableUnpinnedTabAreaBottom = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
+            this._SplitContainerDockableAutoHideControl = new Infragistics.Win.UltraWinDock.AutoHideControl();
             ((System.ComponentModel.ISupportInitialize)(this.ultraDockManager)).BeginInit();
             this.SuspendLayout();
             // 
@@ -208,64 +208,64 @@ namespace InfragisticsDockableTestApplication
             this.ultraDockManager.ShowMenuButton = Infragistics.Win.DefaultableBoolean.False;
             this.ultraDockManager.WindowStyle = Infragistics.Win.UltraWinDock.WindowStyle.SlidingWindow;
             // 
-            // _ChartControlContainerUnpinnedTabAreaLeft
+            // _SplitContainerDockableUnpinnedTabAreaLeft
             // 
-            this._ChartControlContainerUnpinnedTabAreaLeft.Dock = System.Windows.Forms.DockStyle.Left;
-            this._ChartControlContainerUnpinnedTabAreaLeft.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this._ChartControlContainerUnpinnedTabAreaLeft.Location = new System.Drawing.Point(0, 0);
-            this._ChartControlContainerUnpinnedTabAreaLeft.Name = "_ChartControlContainerUnpinnedTabAreaLeft";
-            this._ChartControlContainerUnpinnedTabAreaLeft.Owner = this.ultraDockManager;
-            this._ChartControlContainerUnpinnedTabAreaLeft.Size = new System.Drawing.Size(0, 150);
-            this._ChartControlContainerUnpinnedTabAreaLeft.TabIndex = 1;
+            this._SplitContainerDockableUnpinnedTabAreaLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this._SplitContainerDockableUnpinnedTabAreaLeft.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._SplitContainerDockableUnpinnedTabAreaLeft.Location = new System.Drawing.Point(0, 0);
+            this._SplitContainerDockableUnpinnedTabAreaLeft.Name = "_SplitContainerDockableUnpinnedTabAreaLeft";
+            this._SplitContainerDockableUnpinnedTabAreaLeft.Owner = this.ultraDockManager;
+            this._SplitContainerDockableUnpinnedTabAreaLeft.Size = new System.Drawing.Size(0, 150);
+            this._SplitContainerDockableUnpinnedTabAreaLeft.TabIndex = 1;
             // 
-            // _ChartControlContainerUnpinnedTabAreaRight
+            // _SplitContainerDockableUnpinnedTabAreaRight
             // 
-            this._ChartControlContainerUnpinnedTabAreaRight.Dock = System.Windows.Forms.DockStyle.Right;
-            this._ChartControlContainerUnpinnedTabAreaRight.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this._ChartControlContainerUnpinnedTabAreaRight.Location = new System.Drawing.Point(150, 0);
-            this._ChartControlContainerUnpinnedTabAreaRight.Name = "_ChartControlContainerUnpinnedTabAreaRight";
-            this._ChartControlContainerUnpinnedTabAreaRight.Owner = this.ultraDockManager;
-            this._ChartControlContainerUnpinnedTabAreaRight.Size = new System.Drawing.Size(0, 150);
-            this._ChartControlContainerUnpinnedTabAreaRight.TabIndex = 2;
+            this._SplitContainerDockableUnpinnedTabAreaRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this._SplitContainerDockableUnpinnedTabAreaRight.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._SplitContainerDockableUnpinnedTabAreaRight.Location = new System.Drawing.Point(150, 0);
+            this._SplitContainerDockableUnpinnedTabAreaRight.Name = "_SplitContainerDockableUnpinnedTabAreaRight";
+            this._SplitContainerDockableUnpinnedTabAreaRight.Owner = this.ultraDockManager;
+            this._SplitContainerDockableUnpinnedTabAreaRight.Size = new System.Drawing.Size(0, 150);
+            this._SplitContainerDockableUnpinnedTabAreaRight.TabIndex = 2;
             // 
-            // _ChartControlContainerUnpinnedTabAreaTop
+            // _SplitContainerDockableUnpinnedTabAreaTop
             // 
-            this._ChartControlContainerUnpinnedTabAreaTop.Dock = System.Windows.Forms.DockStyle.Top;
-            this._ChartControlContainerUnpinnedTabAreaTop.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this._ChartControlContainerUnpinnedTabAreaTop.Location = new System.Drawing.Point(0, 0);
-            this._ChartControlContainerUnpinnedTabAreaTop.Name = "_ChartControlContainerUnpinnedTabAreaTop";
-            this._ChartControlContainerUnpinnedTabAreaTop.Owner = this.ultraDockManager;
-            this._ChartControlContainerUnpinnedTabAreaTop.Size = new System.Drawing.Size(150, 0);
-            this._ChartControlContainerUnpinnedTabAreaTop.TabIndex = 3;
+            this._SplitContainerDockableUnpinnedTabAreaTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this._SplitContainerDockableUnpinnedTabAreaTop.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._SplitContainerDockableUnpinnedTabAreaTop.Location = new System.Drawing.Point(0, 0);
+            this._SplitContainerDockableUnpinnedTabAreaTop.Name = "_SplitContainerDockableUnpinnedTabAreaTop";
+            this._SplitContainerDockableUnpinnedTabAreaTop.Owner = this.ultraDockManager;
+            this._SplitContainerDockableUnpinnedTabAreaTop.Size = new System.Drawing.Size(150, 0);
+            this._SplitContainerDockableUnpinnedTabAreaTop.TabIndex = 3;
             // 
-            // _ChartControlContainerUnpinnedTabAreaBottom
+            // _SplitContainerDockableUnpinnedTabAreaBottom
             // 
-            this._ChartControlContainerUnpinnedTabAreaBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this._ChartControlContainerUnpinnedTabAreaBottom.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this._ChartControlContainerUnpinnedTabAreaBottom.Location = new System.Drawing.Point(0, 150);
-            this._ChartControlContainerUnpinnedTabAreaBottom.Name = "_ChartControlContainerUnpinnedTabAreaBottom";
-            this._ChartControlContainerUnpinnedTabAreaBottom.Owner = this.ultraDockManager;
-            this._ChartControlContainerUnpinnedTabAreaBottom.Size = new System.Drawing.Size(150, 0);
-            this._ChartControlContainerUnpinnedTabAreaBottom.TabIndex = 4;
+            this._SplitContainerDockableUnpinnedTabAreaBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this._SplitContainerDockableUnpinnedTabAreaBottom.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._SplitContainerDockableUnpinnedTabAreaBottom.Location = new System.Drawing.Point(0, 150);
+            this._SplitContainerDockableUnpinnedTabAreaBottom.Name = "_SplitContainerDockableUnpinnedTabAreaBottom";
+            this._SplitContainerDockableUnpinnedTabAreaBottom.Owner = this.ultraDockManager;
+            this._SplitContainerDockableUnpinnedTabAreaBottom.Size = new System.Drawing.Size(150, 0);
+            this._SplitContainerDockableUnpinnedTabAreaBottom.TabIndex = 4;
             // 
-            // _ChartControlContainerAutoHideControl
+            // _SplitContainerDockableAutoHideControl
             // 
-            this._ChartControlContainerAutoHideControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this._ChartControlContainerAutoHideControl.Location = new System.Drawing.Point(21, 0);
-            this._ChartControlContainerAutoHideControl.Name = "_ChartControlContainerAutoHideControl";
-            this._ChartControlContainerAutoHideControl.Owner = this.ultraDockManager;
-            this._ChartControlContainerAutoHideControl.Size = new System.Drawing.Size(12, 219);
-            this._ChartControlContainerAutoHideControl.TabIndex = 5;
+            this._SplitContainerDockableAutoHideControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._SplitContainerDockableAutoHideControl.Location = new System.Drawing.Point(21, 0);
+            this._SplitContainerDockableAutoHideControl.Name = "_SplitContainerDockableAutoHideControl";
+            this._SplitContainerDockableAutoHideControl.Owner = this.ultraDockManager;
+            this._SplitContainerDockableAutoHideControl.Size = new System.Drawing.Size(12, 219);
+            this._SplitContainerDockableAutoHideControl.TabIndex = 5;
             // 
             // SplitContainerDockable
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this._ChartControlContainerAutoHideControl);
-            this.Controls.Add(this._ChartControlContainerUnpinnedTabAreaBottom);
-            this.Controls.Add(this._ChartControlContainerUnpinnedTabAreaTop);
-            this.Controls.Add(this._ChartControlContainerUnpinnedTabAreaRight);
-            this.Controls.Add(this._ChartControlContainerUnpinnedTabAreaLeft);
+            this.Controls.Add(this._SplitContainerDockableAutoHideControl);
+            this.Controls.Add(this._SplitContainerDockableUnpinnedTabAreaBottom);
+            this.Controls.Add(this._SplitContainerDockableUnpinnedTabAreaTop);
+            this.Controls.Add(this._SplitContainerDockableUnpinnedTabAreaRight);
+            this.Controls.Add(this._SplitContainerDockableUnpinnedTabAreaLeft);
             this.Name = "SplitContainerDockable";
             ((System.ComponentModel.ISupportInitialize)(this.ultraDockManager)).EndInit();
             this.ResumeLayout(false);
@@ -280,11 +280,11 @@ namespace InfragisticsDockableTestApplication
         private System.Windows.Forms.Control _control2;
         private UltraDockManager ultraDockManager;
 
-        private AutoHideControl _ChartControlContainerAutoHideControl;
-        private UnpinnedTabArea _ChartControlContainerUnpinnedTabAreaTop;
-        private UnpinnedTabArea _ChartControlContainerUnpinnedTabAreaBottom;
-        private UnpinnedTabArea _ChartControlContainerUnpinnedTabAreaLeft;
-        private UnpinnedTabArea _ChartControlContainerUnpinnedTabAreaRight;
+        private AutoHideControl _SplitContainerDockableAutoHideControl;
+        private UnpinnedTabArea _SplitContainerDockableUnpinnedTabAreaTop;
+        private UnpinnedTabArea _SplitContainerDockableUnpinnedTabAreaBottom;
+        private UnpinnedTabArea _SplitContainerDockableUnpinnedTabAreaLeft;
+        private UnpinnedTabArea _SplitContainerDockableUnpinnedTabAreaRight;
         private IContainer components = null;
 
     }

@@ -143,11 +143,11 @@ namespace InfragisticsDockableTestApplication
         {
             this.components = new System.ComponentModel.Container();
             this.ultraDockManager = new Infragistics.Win.UltraWinDock.UltraDockManager(this.components);
-            this._ChartControlContainerUnpinnedTabAreaLeft = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
-            this._ChartControlContainerUnpinnedTabAreaRight = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
-            this._ChartControlContainerUnpinnedTabAreaTop = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
-            this._ChartControlContainerUnpinnedTabAreaBottom = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
-            this._ChartControlContainerAutoHideControl = new Infragistics.Win.UltraWinDock.AutoHideControl();
+            this._TabControlDockableUnpinnedTabAreaLeft = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
+            this._TabControlDockableUnpinnedTabAreaRight = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
+            this._TabControlDockableUnpinnedTabAreaTop = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
+            this._TabControlDockableUnpinnedTabAreaBottom = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
+            this._TabControlDockableAutoHideControl = new Infragistics.Win.UltraWinDock.AutoHideControl();
             ((System.ComponentModel.ISupportInitialize)(this.ultraDockManager)).BeginInit();
             this.SuspendLayout();
             // 
@@ -160,64 +160,64 @@ namespace InfragisticsDockableTestApplication
             this.ultraDockManager.ShowPinButton = false;
             this.ultraDockManager.WindowStyle = Infragistics.Win.UltraWinDock.WindowStyle.VisualStudio2005;
             // 
-            // _ChartControlContainerUnpinnedTabAreaLeft
+            // _TabControlDockableUnpinnedTabAreaLeft
             // 
-            this._ChartControlContainerUnpinnedTabAreaLeft.Dock = System.Windows.Forms.DockStyle.Left;
-            this._ChartControlContainerUnpinnedTabAreaLeft.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this._ChartControlContainerUnpinnedTabAreaLeft.Location = new System.Drawing.Point(0, 0);
-            this._ChartControlContainerUnpinnedTabAreaLeft.Name = "_ChartControlContainerUnpinnedTabAreaLeft";
-            this._ChartControlContainerUnpinnedTabAreaLeft.Owner = this.ultraDockManager;
-            this._ChartControlContainerUnpinnedTabAreaLeft.Size = new System.Drawing.Size(0, 150);
-            this._ChartControlContainerUnpinnedTabAreaLeft.TabIndex = 1;
+            this._TabControlDockableUnpinnedTabAreaLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this._TabControlDockableUnpinnedTabAreaLeft.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._TabControlDockableUnpinnedTabAreaLeft.Location = new System.Drawing.Point(0, 0);
+            this._TabControlDockableUnpinnedTabAreaLeft.Name = "_TabControlDockableUnpinnedTabAreaLeft";
+            this._TabControlDockableUnpinnedTabAreaLeft.Owner = this.ultraDockManager;
+            this._TabControlDockableUnpinnedTabAreaLeft.Size = new System.Drawing.Size(0, 150);
+            this._TabControlDockableUnpinnedTabAreaLeft.TabIndex = 1;
             // 
-            // _ChartControlContainerUnpinnedTabAreaRight
+            // _TabControlDockableUnpinnedTabAreaRight
             // 
-            this._ChartControlContainerUnpinnedTabAreaRight.Dock = System.Windows.Forms.DockStyle.Right;
-            this._ChartControlContainerUnpinnedTabAreaRight.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this._ChartControlContainerUnpinnedTabAreaRight.Location = new System.Drawing.Point(150, 0);
-            this._ChartControlContainerUnpinnedTabAreaRight.Name = "_ChartControlContainerUnpinnedTabAreaRight";
-            this._ChartControlContainerUnpinnedTabAreaRight.Owner = this.ultraDockManager;
-            this._ChartControlContainerUnpinnedTabAreaRight.Size = new System.Drawing.Size(0, 150);
-            this._ChartControlContainerUnpinnedTabAreaRight.TabIndex = 2;
+            this._TabControlDockableUnpinnedTabAreaRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this._TabControlDockableUnpinnedTabAreaRight.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._TabControlDockableUnpinnedTabAreaRight.Location = new System.Drawing.Point(150, 0);
+            this._TabControlDockableUnpinnedTabAreaRight.Name = "_TabControlDockableUnpinnedTabAreaRight";
+            this._TabControlDockableUnpinnedTabAreaRight.Owner = this.ultraDockManager;
+            this._TabControlDockableUnpinnedTabAreaRight.Size = new System.Drawing.Size(0, 150);
+            this._TabControlDockableUnpinnedTabAreaRight.TabIndex = 2;
             // 
-            // _ChartControlContainerUnpinnedTabAreaTop
+            // _TabControlDockableUnpinnedTabAreaTop
             // 
-            this._ChartControlContainerUnpinnedTabAreaTop.Dock = System.Windows.Forms.DockStyle.Top;
-            this._ChartControlContainerUnpinnedTabAreaTop.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this._ChartControlContainerUnpinnedTabAreaTop.Location = new System.Drawing.Point(0, 0);
-            this._ChartControlContainerUnpinnedTabAreaTop.Name = "_ChartControlContainerUnpinnedTabAreaTop";
-            this._ChartControlContainerUnpinnedTabAreaTop.Owner = this.ultraDockManager;
-            this._ChartControlContainerUnpinnedTabAreaTop.Size = new System.Drawing.Size(150, 0);
-            this._ChartControlContainerUnpinnedTabAreaTop.TabIndex = 3;
+            this._TabControlDockableUnpinnedTabAreaTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this._TabControlDockableUnpinnedTabAreaTop.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._TabControlDockableUnpinnedTabAreaTop.Location = new System.Drawing.Point(0, 0);
+            this._TabControlDockableUnpinnedTabAreaTop.Name = "_TabControlDockableUnpinnedTabAreaTop";
+            this._TabControlDockableUnpinnedTabAreaTop.Owner = this.ultraDockManager;
+            this._TabControlDockableUnpinnedTabAreaTop.Size = new System.Drawing.Size(150, 0);
+            this._TabControlDockableUnpinnedTabAreaTop.TabIndex = 3;
             // 
-            // _ChartControlContainerUnpinnedTabAreaBottom
+            // _TabControlDockableUnpinnedTabAreaBottom
             // 
-            this._ChartControlContainerUnpinnedTabAreaBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this._ChartControlContainerUnpinnedTabAreaBottom.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this._ChartControlContainerUnpinnedTabAreaBottom.Location = new System.Drawing.Point(0, 150);
-            this._ChartControlContainerUnpinnedTabAreaBottom.Name = "_ChartControlContainerUnpinnedTabAreaBottom";
-            this._ChartControlContainerUnpinnedTabAreaBottom.Owner = this.ultraDockManager;
-            this._ChartControlContainerUnpinnedTabAreaBottom.Size = new System.Drawing.Size(150, 0);
-            this._ChartControlContainerUnpinnedTabAreaBottom.TabIndex = 4;
+            this._TabControlDockableUnpinnedTabAreaBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this._TabControlDockableUnpinnedTabAreaBottom.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._TabControlDockableUnpinnedTabAreaBottom.Location = new System.Drawing.Point(0, 150);
+            this._TabControlDockableUnpinnedTabAreaBottom.Name = "_TabControlDockableUnpinnedTabAreaBottom";
+            this._TabControlDockableUnpinnedTabAreaBottom.Owner = this.ultraDockManager;
+            this._TabControlDockableUnpinnedTabAreaBottom.Size = new System.Drawing.Size(150, 0);
+            this._TabControlDockableUnpinnedTabAreaBottom.TabIndex = 4;
             // 
-            // _ChartControlContainerAutoHideControl
+            // _TabControlDockableAutoHideControl
             // 
-            this._ChartControlContainerAutoHideControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this._ChartControlContainerAutoHideControl.Location = new System.Drawing.Point(21, 0);
-            this._ChartControlContainerAutoHideControl.Name = "_ChartControlContainerAutoHideControl";
-            this._ChartControlContainerAutoHideControl.Owner = this.ultraDockManager;
-            this._ChartControlContainerAutoHideControl.Size = new System.Drawing.Size(12, 219);
-            this._ChartControlContainerAutoHideControl.TabIndex = 5;
+            this._TabControlDockableAutoHideControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._TabControlDockableAutoHideControl.Location = new System.Drawing.Point(21, 0);
+            this._TabControlDockableAutoHideControl.Name = "_TabControlDockableAutoHideControl";
+            this._TabControlDockableAutoHideControl.Owner = this.ultraDockManager;
+            this._TabControlDockableAutoHideControl.Size = new System.Drawing.Size(12, 219);
+            this._TabControlDockableAutoHideControl.TabIndex = 5;
             // 
             // TabControlDockable
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this._ChartControlContainerAutoHideControl);
-            this.Controls.Add(this._ChartControlContainerUnpinnedTabAreaLeft);
-            this.Controls.Add(this._ChartControlContainerUnpinnedTabAreaTop);
-            this.Controls.Add(this._ChartControlContainerUnpinnedTabAreaBottom);
-            this.Controls.Add(this._ChartControlContainerUnpinnedTabAreaRight);
+            this.Controls.Add(this._TabControlDockableAutoHideControl);
+            this.Controls.Add(this._TabControlDockableUnpinnedTabAreaLeft);
+            this.Controls.Add(this._TabControlDockableUnpinnedTabAreaTop);
+            this.Controls.Add(this._TabControlDockableUnpinnedTabAreaBottom);
+            this.Controls.Add(this._TabControlDockableUnpinnedTabAreaRight);
             this.Name = "TabControlDockable";
             ((System.ComponentModel.ISupportInitialize)(this.ultraDockManager)).EndInit();
             this.ResumeLayout(false);
@@ -225,11 +225,11 @@ namespace InfragisticsDockableTestApplication
         }
 
         private UltraDockManager ultraDockManager;
-        private AutoHideControl _ChartControlContainerAutoHideControl;
-        private UnpinnedTabArea _ChartControlContainerUnpinnedTabAreaTop;
-        private UnpinnedTabArea _ChartControlContainerUnpinnedTabAreaBottom;
-        private UnpinnedTabArea _ChartControlContainerUnpinnedTabAreaLeft;
-        private UnpinnedTabArea _ChartControlContainerUnpinnedTabAreaRight;
+        private AutoHideControl _TabControlDockableAutoHideControl;
+        private UnpinnedTabArea _TabControlDockableUnpinnedTabAreaTop;
+        private UnpinnedTabArea _TabControlDockableUnpinnedTabAreaBottom;
+        private UnpinnedTabArea _TabControlDockableUnpinnedTabAreaLeft;
+        private UnpinnedTabArea _TabControlDockableUnpinnedTabAreaRight;
         private System.ComponentModel.IContainer components = null;
     }
 }
